@@ -830,9 +830,6 @@ namespace H_code
             msg9 = Funkce(iterace, '9');
             msg9clear += msg9;
 
-            msg9 = Funkce(iterace, '9');
-            msg9clear += msg9;
-
             msgdot = Funkce(iterace, '.');
             msgclear += msgdot;
 
