@@ -11,6 +11,7 @@ namespace Tests
         [Theory]
         [InlineData("r", "2")]
         [InlineData("z", "0")]
+        [InlineData("", "0")]
         public void SpoctiRadek_VypiseCetnostiAPocetZnaku(string znak, string pocet)
         {
             var vystup = new StringWriter();

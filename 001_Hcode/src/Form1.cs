@@ -311,10 +311,11 @@ namespace H_code
 
             // Merges the two least frequent groups, the last two after the descending sort. Values
             // are concatenated so that Contains in Funkce still finds every member symbol. Eleven
-            // symbols need ten such merges. Chs[10] stays in the list but is no longer read,
-            // because later steps only index lower positions.
+            // symbols need ten such merges. Chs[10] stays in the list with count 0, so no sort
+            // moves it ahead of a live group, and later steps only index lower positions.
             chs[9].count += chs[10].count;
             chs[9].value += chs[10].value;
+            chs[10].count = 0;
             // Re-sorts so the next two smallest groups sit at the next pair of indexes. List.Sort
             // is not stable, so groups with equal counts may come back in any order. That can
             // change which of them get merged next.
@@ -389,6 +390,7 @@ namespace H_code
 
             chs[8].count += chs[9].count;
             chs[8].value += chs[9].value;
+            chs[9].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
 
@@ -454,6 +456,7 @@ namespace H_code
 
             chs[7].count += chs[8].count;
             chs[7].value += chs[8].value;
+            chs[8].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[3, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -513,6 +516,7 @@ namespace H_code
 
             chs[6].count += chs[7].count;
             chs[6].value += chs[7].value;
+            chs[7].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[4, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -571,6 +575,7 @@ namespace H_code
 
             chs[5].count += chs[6].count;
             chs[5].value += chs[6].value;
+            chs[6].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[5, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -628,6 +633,7 @@ namespace H_code
 
             chs[4].count += chs[5].count;
             chs[4].value += chs[5].value;
+            chs[5].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[6, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -681,6 +687,7 @@ namespace H_code
 
             chs[3].count += chs[4].count;
             chs[3].value += chs[4].value;
+            chs[4].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[7, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -735,6 +742,7 @@ namespace H_code
 
             chs[2].count += chs[3].count;
             chs[2].value += chs[3].value;
+            chs[3].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[8, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -787,6 +795,7 @@ namespace H_code
 
             chs[1].count += chs[2].count;
             chs[1].value += chs[2].value;
+            chs[2].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             druhyform.dataGridView1[9, 0].Value = string.Format("{0} x znak: {1}", chs[0].count, chs[0].value);
@@ -838,6 +847,7 @@ namespace H_code
             // number of counted characters.
             chs[0].count += chs[1].count;
             chs[0].value += chs[1].value;
+            chs[1].count = 0;
             chs.Sort((c1, c2) => Math.Sign(c2.count - c1.count));
 
             // Only row 0 is filled in the last column, because one group remains.

@@ -99,9 +99,10 @@ namespace ConsoleApplication1
             characters.Print();
 
             Console.WriteLine("zadej znak");
-            // Only the first character of the reply is checked. An empty line makes Substring
-            // throw.
-            char check = Convert.ToChar(Console.ReadLine().Substring(0,1));
+            // Only the first character of the reply is checked. An empty reply names no character
+            // and is checked as '\0', which a typed line does not hold, so it prints 0.
+            String odpoved = Console.ReadLine();
+            char check = odpoved.Length > 0 ? Convert.ToChar(odpoved.Substring(0,1)) : '\0';
             Console.WriteLine((characters.GetCount(check)));
 
             Console.ReadLine();
