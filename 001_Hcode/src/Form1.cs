@@ -26,7 +26,6 @@ namespace H_code
             public CCharacter GetCharacter(string p)
             {
                 //Najde to, jestli z prijmu som uz nakral znak
-                string Value = string.Empty;
                 foreach (var item in this)
                 {
                     if (item.value == p)
@@ -109,7 +108,6 @@ namespace H_code
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {// controll if select file is successful
 
-                var list = new List<String>();
                 using (StreamReader sr = new StreamReader(openFileDialog1.OpenFile()))
                 {
                     textBox1.Text = string.Empty; //text box je pole v ktorom načitam obsah zo súboru
@@ -143,18 +141,14 @@ namespace H_code
                 // current output.
                 using (FileStream fs = File.Open(Save.FileName, FileMode.Create))
                 {
-                    string userinput;
                     using (StreamWriter sw = new StreamWriter(fs))
                     {
                         // Saves the variable-length output, not the 4-bit one.
-                        userinput = textBox3.Text.ToString();//do textboxu 3 dám tlačítko na komprimovaní
-                        sw.Write(userinput);//výsledok huffmana uložím
+                        sw.Write(textBox3.Text);//výsledok huffmana uložím
                     }
 
                 }
             }
-
-            string path = Save.FileName;
         }
         #endregion
         #region Základní kompresia
@@ -163,9 +157,7 @@ namespace H_code
             button3.Enabled = true;
             // This strips spaces, line breaks and commas so the length shown is what the later
             // steps count.
-            string x = textBox1.Text.Replace(" ", "").Replace("\r", "").Replace("\n", "").Replace(",", "");
-
-            textBox1.Text = x.ToString();
+            textBox1.Text = textBox1.Text.Replace(" ", "").Replace("\r", "").Replace("\n", "").Replace(",", "");
 
             celkem_zn_puvodni.Text = textBox1.Text.Length.ToString();
         }
@@ -345,7 +337,7 @@ namespace H_code
             druhyform.dataGridView1[1, 8].Value = string.Format("{0} x znak: {1}", chs[8].count, chs[8].value);
             druhyform.dataGridView1[1, 8].Tag = chs[8].count;
             // There is an extra space after the colon in this cell's text only.
-            druhyform.dataGridView1[1, 9].Value = (chs[9].count) + " x znak:  " + chs[9].value;
+            druhyform.dataGridView1[1, 9].Value = chs[9].count + " x znak:  " + chs[9].value;
             druhyform.dataGridView1[1, 9].Tag = chs[9].count;
 
             // DataGridView.Sort reorders whole rows, so the rows filled by earlier steps move
@@ -865,8 +857,8 @@ namespace H_code
             // or "1" were replaced after the other digits, the bits already inserted would be
             // rewritten. Digits 2 to 9 and "." never appear in a code, so their order among
             // themselves does not matter. q and w go back to real codes last.
-            textBox3.Text = textBox3.Text.Replace("0", "q").Replace("1", "w").Replace("2", msg2clear.ToString()).Replace("3", msg3clear.ToString()).Replace("4", msg4clear.ToString()).Replace("5", msg5clear.ToString()).Replace("6", msg6clear.ToString()).Replace("7", msg7clear.ToString())
-                .Replace("8", msg8clear.ToString()).Replace("9", msg9clear.ToString()).Replace("q", msg0clear.ToString()).Replace("w", msg1clear.ToString()).Replace(".", msgclear.ToString());
+            textBox3.Text = textBox3.Text.Replace("0", "q").Replace("1", "w").Replace("2", msg2clear).Replace("3", msg3clear).Replace("4", msg4clear).Replace("5", msg5clear).Replace("6", msg6clear).Replace("7", msg7clear)
+                .Replace("8", msg8clear).Replace("9", msg9clear).Replace("q", msg0clear).Replace("w", msg1clear).Replace(".", msgclear);
 
             // Shows the encoded length in characters, one character per bit.
             test_pocet.Text = textBox3.Text.Length.ToString();//dlžka tohto riadka
@@ -955,7 +947,7 @@ namespace H_code
             {
                 text = reader.ReadToEnd();
             }
-            return (text);
+            return text;
         }
 
         private void SaveTextToFile(string text, string file)

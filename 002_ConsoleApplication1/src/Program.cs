@@ -68,7 +68,7 @@ namespace ConsoleApplication1
             {
                 foreach (CCharacter character in this)
                 {
-                    Console.WriteLine(String.Format("{0}: {1}", character.value, character.count));
+                    Console.WriteLine("{0}: {1}", character.value, character.count);
                 }
             }
 
@@ -93,7 +93,7 @@ namespace ConsoleApplication1
             characters.Sort(
                 delegate (CCharacter c1, CCharacter c2)
                 {
-                    return Math.Sign((c2.count - c1.count));
+                    return Math.Sign(c2.count - c1.count);
                 });
 
             characters.Print();
@@ -102,8 +102,8 @@ namespace ConsoleApplication1
             // Only the first character of the reply is checked. An empty reply names no character
             // and is checked as '\0', which a typed line does not hold, so it prints 0.
             String odpoved = Console.ReadLine();
-            char check = odpoved.Length > 0 ? Convert.ToChar(odpoved.Substring(0,1)) : '\0';
-            Console.WriteLine((characters.GetCount(check)));
+            char check = odpoved.Length > 0 ? odpoved[0] : '\0';
+            Console.WriteLine(characters.GetCount(check));
 
             Console.ReadLine();
         }
