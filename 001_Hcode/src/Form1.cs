@@ -243,66 +243,66 @@ namespace H_code
             }
 
             #region Huliava Stavba
-            // Each step first calls Funkce for all eleven symbols at index iterace, then merges
+            // Each step first calls BitZnaku for all eleven symbols at index iterace, then merges
             // chs[iterace] into chs[iterace-1]. The bits must be taken before the merge, because
             // the merge changes which group holds each symbol. Bits are appended per step, so each
             // code is built leaf first.
             int iterace = 10; //cyklus (rekurzia) 
-           string msg0 = Funkce(iterace, '0'); //0000
+           string msg0 = BitZnaku(iterace, '0'); //0000
             string msg0clear = null;
             msg0clear += msg0;
 
-            string msg1 = Funkce(iterace, '1');
+            string msg1 = BitZnaku(iterace, '1');
             string msg1clear = null;
             msg1clear += msg1;
 
 
-            string msg2 = Funkce(iterace, '2');
+            string msg2 = BitZnaku(iterace, '2');
             string msg2clear = null;
             msg2clear += msg2;
 
 
-            string msg3 = Funkce(iterace, '3');
+            string msg3 = BitZnaku(iterace, '3');
             string msg3clear = null;
             msg3clear += msg3;
 
 
-            string msg4 = Funkce(iterace, '4');
+            string msg4 = BitZnaku(iterace, '4');
             string msg4clear = null;
             msg4clear += msg4;
 
 
-            string msg5 = Funkce(iterace, '5');
+            string msg5 = BitZnaku(iterace, '5');
             string msg5clear = null;
             msg5clear += msg5;
 
 
-            string msg6 = Funkce(iterace, '6');
+            string msg6 = BitZnaku(iterace, '6');
             string msg6clear = null;
             msg6clear += msg6;
 
 
-            string msg7 = Funkce(iterace, '7');
+            string msg7 = BitZnaku(iterace, '7');
             string msg7clear = null;
             msg7clear += msg7;
 
 
-            string msg8 = Funkce(iterace, '8');
+            string msg8 = BitZnaku(iterace, '8');
             string msg8clear = null;
             msg8clear += msg8;
 
 
-            string msg9 = Funkce(iterace, '9');
+            string msg9 = BitZnaku(iterace, '9');
             string msg9clear = null;
             msg9clear += msg9;
 
 
-            string msgdot = Funkce(iterace, '.');
+            string msgdot = BitZnaku(iterace, '.');
             string msgclear = null;
             msgclear += msgdot;
 
             // Merges the two least frequent groups, the last two after the descending sort. Values
-            // are concatenated so that Contains in Funkce still finds every member symbol. Eleven
+            // are concatenated so that Contains in BitZnaku still finds every member symbol. Eleven
             // symbols need ten such merges. Chs[10] stays in the list with count 0, so no sort
             // moves it ahead of a live group, and later steps only index lower positions.
             chs[9].count += chs[10].count;
@@ -347,37 +347,37 @@ namespace H_code
 
 
             iterace = 9; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
             chs[8].count += chs[9].count;
@@ -412,37 +412,37 @@ namespace H_code
 
 
             iterace = 8; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
 
@@ -473,37 +473,37 @@ namespace H_code
 
 
             iterace = 7; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
             chs[6].count += chs[7].count;
@@ -532,37 +532,37 @@ namespace H_code
 
 
             iterace = 6; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
             chs[5].count += chs[6].count;
@@ -589,37 +589,37 @@ namespace H_code
 
 
             iterace = 5; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
 
@@ -644,37 +644,37 @@ namespace H_code
             druhyform.dataGridView1.Sort(druhyform.dataGridView1.Columns[7], ListSortDirection.Descending);
 
             iterace = 4; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
             chs[3].count += chs[4].count;
@@ -695,37 +695,37 @@ namespace H_code
 
 
             iterace = 3; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
 
@@ -751,37 +751,37 @@ namespace H_code
 
 
             iterace = 2; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
 
@@ -801,37 +801,37 @@ namespace H_code
 
 
             iterace = 1; //cyklus (rekurzia) 
-            msg0 = Funkce(iterace, '0'); //0000
+            msg0 = BitZnaku(iterace, '0'); //0000
             msg0clear += msg0;
 
-            msg1 = Funkce(iterace, '1');
+            msg1 = BitZnaku(iterace, '1');
             msg1clear += msg1;
 
-            msg2 = Funkce(iterace, '2');
+            msg2 = BitZnaku(iterace, '2');
             msg2clear += msg2;
 
-            msg3 = Funkce(iterace, '3');
+            msg3 = BitZnaku(iterace, '3');
             msg3clear += msg3;
 
-            msg4 = Funkce(iterace, '4');
+            msg4 = BitZnaku(iterace, '4');
             msg4clear += msg4;
 
-            msg5 = Funkce(iterace, '5');
+            msg5 = BitZnaku(iterace, '5');
             msg5clear += msg5;
 
-            msg6 = Funkce(iterace, '6');
+            msg6 = BitZnaku(iterace, '6');
             msg6clear += msg6;
 
-            msg7 = Funkce(iterace, '7');
+            msg7 = BitZnaku(iterace, '7');
             msg7clear += msg7;
 
-            msg8 = Funkce(iterace, '8');
+            msg8 = BitZnaku(iterace, '8');
             msg8clear += msg8;
 
-            msg9 = Funkce(iterace, '9');
+            msg9 = BitZnaku(iterace, '9');
             msg9clear += msg9;
 
-            msgdot = Funkce(iterace, '.');
+            msgdot = BitZnaku(iterace, '.');
             msgclear += msgdot;
 
 
@@ -898,10 +898,10 @@ namespace H_code
         /// <summary>
         /// Appends one code bit for character e at merge step i. It adds "0" when e is in the group
         /// at i-1 and "1" when e is in the group at i. A character in neither group gets an empty
-        /// string. Example: if chs[9] is "7" and chs[10] is ".", Funkce(10,'7') gives "0",
-        /// Funkce(10,'.') gives "1", and Funkce(10,'3') gives "".
+        /// string. Example: if chs[9] is "7" and chs[10] is ".", BitZnaku(10,'7') gives "0",
+        /// BitZnaku(10,'.') gives "1", and BitZnaku(10,'3') gives "".
         /// </summary>
-        private string Funkce(int i, char e)
+        private string BitZnaku(int i, char e)
         {
             string msgclear = "";
             // i must be at least 1 and chs must hold at least i+1 entries, or the index throws.
