@@ -298,8 +298,8 @@ namespace H_code
 
 
             string msgdot = BitZnaku(iterace, '.');
-            string msgclear = null;
-            msgclear += msgdot;
+            string msgdotclear = null;
+            msgdotclear += msgdot;
 
             // Merges the two least frequent groups, the last two after the descending sort. Values
             // are concatenated so that Contains in BitZnaku still finds every member symbol. Eleven
@@ -378,7 +378,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
             chs[8].count += chs[9].count;
             chs[8].value += chs[9].value;
@@ -443,7 +443,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
 
             chs[7].count += chs[8].count;
@@ -504,7 +504,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
             chs[6].count += chs[7].count;
             chs[6].value += chs[7].value;
@@ -563,7 +563,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
             chs[5].count += chs[6].count;
             chs[5].value += chs[6].value;
@@ -620,7 +620,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
 
             chs[4].count += chs[5].count;
@@ -675,7 +675,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
             chs[3].count += chs[4].count;
             chs[3].value += chs[4].value;
@@ -726,7 +726,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
 
 
@@ -782,7 +782,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
 
             chs[1].count += chs[2].count;
@@ -832,7 +832,7 @@ namespace H_code
             msg9clear += msg9;
 
             msgdot = BitZnaku(iterace, '.');
-            msgclear += msgdot;
+            msgdotclear += msgdot;
 
 
             // The last merge leaves one group holding every symbol. Its count equals the total
@@ -858,7 +858,7 @@ namespace H_code
             // rewritten. Digits 2 to 9 and "." never appear in a code, so their order among
             // themselves does not matter. q and w go back to real codes last.
             textBox3.Text = textBox3.Text.Replace("0", "q").Replace("1", "w").Replace("2", msg2clear).Replace("3", msg3clear).Replace("4", msg4clear).Replace("5", msg5clear).Replace("6", msg6clear).Replace("7", msg7clear)
-                .Replace("8", msg8clear).Replace("9", msg9clear).Replace("q", msg0clear).Replace("w", msg1clear).Replace(".", msgclear);
+                .Replace("8", msg8clear).Replace("9", msg9clear).Replace("q", msg0clear).Replace("w", msg1clear).Replace(".", msgdotclear);
 
             // Shows the encoded length in characters, one character per bit.
             test_pocet.Text = textBox3.Text.Length.ToString();//dlžka tohto riadka
@@ -870,23 +870,23 @@ namespace H_code
 
             //tu preratám kompresiu na % svoje
 
-            float test1 = 0;
-            float test2 = 0;
-            float test3 = 0;
-            double test4 = 0;
+            float delka_zakladni = 0;
+            float delka_huffman = 0;
+            float pomer = 0;
+            double procenta = 0;
 
             // The 4-bit length is taken from vypis_znaky, which button3_Click_1 fills. That
             // handler has to run before this one for the figure to mean anything.
-            test1 = vypis_znaky.TextLength;
-            test2 = textBox3.TextLength;
+            delka_zakladni = vypis_znaky.TextLength;
+            delka_huffman = textBox3.TextLength;
 
-            test3 = test1 / test2;
-            // Percent saved relative to the 4-bit encoding. Example: test1 = 44 and test2 = 33
-            // give test3 = 1.333, then 100/1.333 = 75, and (75 - 100) * -1 = 25. The result is
-            // negative when the variable-length output is longer.
-            test4 = (((100 / test3) - 100) * -1);//tu sa pýta na aký percent.
+            pomer = delka_zakladni / delka_huffman;
+            // Percent saved relative to the 4-bit encoding. Example: delka_zakladni = 44 and
+            // delka_huffman = 33 give pomer = 1.333, then 100/1.333 = 75, and (75 - 100) * -1 = 25.
+            // The result is negative when the variable-length output is longer.
+            procenta = (((100 / pomer) - 100) * -1);//tu sa pýta na aký percent.
 
-            procenta2.Text = test4.ToString("0.00");//vypíše nakoniec len dve čísla za desatinow čiarkou
+            procenta2.Text = procenta.ToString("0.00");//vypíše nakoniec len dve čísla za desatinow čiarkou
 
         }
 
@@ -932,11 +932,11 @@ namespace H_code
         private void button4_Click(object sender, EventArgs e)     // zapise pevny text do souboru
         {
             // The relative path resolves against the current working directory.
-            using (StreamWriter port = new StreamWriter("SouborProZapis.txt"))
+            using (StreamWriter sw = new StreamWriter("SouborProZapis.txt"))
             {
                 string input = "123456789";
 
-                port.Write(input);
+                sw.Write(input);
 
             }
         }
